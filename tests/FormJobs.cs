@@ -35,6 +35,7 @@ public class FormJobs : IDisposable
     }
 
     // Clicks the button; returns the text of the message box it opened (closed by a timer), or null.
+    // Mono's message box keeps its text in msgbox_text.
     string Click(string Name)
     {
         string Message = null;
